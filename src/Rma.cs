@@ -31,7 +31,7 @@ namespace RmaDll
         //MD5雜湊演算法
         private string ToMD5(byte[] pBytes)
         {
-            MD5CryptoServiceProvider md5CSP = new MD5CryptoServiceProvider();
+            using MD5CryptoServiceProvider md5CSP = new MD5CryptoServiceProvider();
             Byte[] hash = md5CSP.ComputeHash(pBytes);
             StringBuilder sb = new StringBuilder();
             foreach (byte b in hash)
