@@ -24,8 +24,7 @@ namespace RmaDll
             sb.Append(casenumber);
             sb.Append(timeTicks);
             sb.Append(m_Ref);
-            byte[] b = System.Text.Encoding.UTF8.GetBytes(sb.ToString());
-            return ToMD5(b);
+            return ToMD5(Encoding.UTF8.GetBytes(sb.ToString()));
         }
 
         //MD5雜湊演算法
